@@ -2686,4 +2686,53 @@ namespace fannDotNet.fannProxy {
             this.EndInvoke(asyncResult);
         }
     }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:fann")]
+    public enum NetworkType {
+        LAYER,
+        SHORTCUT,
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:fann")]
+    public enum ActivationFunction {
+        LINEAR,
+        THRESHOLD,
+        THRESHOLD_SYMMETRIC,
+        SIGMOID,
+        SIGMOID_STEPWISE,
+        SIGMOID_SYMMETRIC,
+        SIGMOID_SYMMETRIC_STEPWISE,
+        GAUSSIAN,
+        GAUSSIAN_SYMMETRIC,
+        GAUSSIAN_STEPWISE,
+        ELLIOT,
+        ELLIOT_SYMMETRIC,
+        LINEAR_PIECE,
+        LINEAR_PIECE_SYMMETRIC,
+        SIN_SYMMETRIC,
+        COS_SYMMETRIC,
+        SIN,
+        COS,
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:fann")]
+    public enum TrainingAlgorithm {
+        INCREMENTAL,
+        BATCH,
+        RPROP,
+        QUICKPROP,
+        SARPROP,
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:fann")]
+    public enum ErrorFunction {
+        LINEAR,
+        TANH,
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="urn:fann")]
+    public enum StopFunction {
+        MSE,
+        BIT,
+    }
 }
