@@ -54,7 +54,9 @@ namespace fannServer {
             if (ann == System.IntPtr.Zero) {
                 return false;
             }
-            this.Free();
+            if (this.Ann != System.IntPtr.Zero) {
+                Fann.fann_destroy(this.Ann);
+            }
             this.Ann = ann;
             this.NetName = name;
             return true;
@@ -72,13 +74,13 @@ namespace fannServer {
             return true;
         }
         
-        /// <summary>Frees the network; with all, the data sets too.</summary>
-        public void Free(bool all = false) {
+        /// <summary>Frees the network and the data sets.</summary>
+        public void Free() {
             if (this.Ann != System.IntPtr.Zero) {
                 Fann.fann_destroy(this.Ann);
                 this.Ann = System.IntPtr.Zero;
             }
-            for (int set = 0; all && set < 2; set++) {
+            for (int set = 0; set < 2; set++) {
                 if (this.Data[set] != System.IntPtr.Zero) {
                     Fann.fann_destroy_train(this.Data[set]);
                     this.Data[set] = System.IntPtr.Zero;
@@ -134,7 +136,7 @@ namespace fannServer {
                 foreach (Context context in new List<Context>(this.contexts.Values)) {
                     if (context.Calls == 0 && (System.DateTime.UtcNow - context.LastUsed).TotalSeconds > this.idleSeconds) {
                         this.contexts.Remove(context.Handle);
-                        context.Free(true);
+                        context.Free();
                     }
                 }
             }
@@ -221,7 +223,7 @@ namespace fannServer {
         public void DestroyContext(Context c) {
             lock (this.contexts) {
                 this.contexts.Remove(c.Handle);
-                c.Free(true);
+                c.Free();
             }
         }
         
