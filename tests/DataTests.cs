@@ -53,6 +53,8 @@ namespace fannDotNet.Tests {
             kernel.ShuffleTrainData(context);
             Assert.Equal(rows, Pairs(kernel, context, false));
             Assert.Contains("no 3 rows from row 1", Assert.Throws<System.Web.Services.Protocols.SoapException>(() => kernel.SubsetTrainData(context, 1, 3)).Message);
+            kernel.SetTestData(context, new double[][] { new double[] { 5, 6, 7 } }, new double[][] { new double[] { 8 } });
+            Assert.Contains("do not have the same inputs", Assert.Throws<System.Web.Services.Protocols.SoapException>(() => kernel.MergeTestIntoTrainData(context)).Message);
         }
         
         [Xunit.FactAttribute]
@@ -149,6 +151,7 @@ namespace fannDotNet.Tests {
             double[][] report = kernel.TrainOnFile(context, "onfile.train", 5000, 10, 0.001f);
             Assert.InRange(report[report.Length - 1][1], 0, 0.001);
             Assert.InRange(kernel.TestData(context), 0f, 0.001f);
+            Assert.Contains("cannot read absent.train", Assert.Throws<System.Web.Services.Protocols.SoapException>(() => kernel.TrainOnFile(context, "absent.train", 5000, 10, 0.001f)).Message);
         }
         
         [Xunit.FactAttribute]

@@ -65,6 +65,9 @@ namespace fannDotNet.Tests {
             Assert.True(kernel.SaveNet(context, "listed.net"));
             Assert.Contains("listed.net", kernel.GetFileList("net"));
             Assert.Equal("listed.net", kernel.GetNetName(context));
+            string outside = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "outside-" + System.Guid.NewGuid().ToString("N") + ".net");
+            Assert.Contains("is not in the data folder", Assert.Throws<SoapException>(() => kernel.SaveNet(context, outside)).Message);
+            Assert.False(System.IO.File.Exists(outside));
         }
         
         [Xunit.FactAttribute]
@@ -113,6 +116,7 @@ namespace fannDotNet.Tests {
             fannKernel kernel = new fannKernel();
             int context = kernel.CreateContext();
             Assert.Contains("has no network", Assert.Throws<SoapException>(() => kernel.GetNumInput(context)).Message);
+            Assert.Contains("at least one neuron", Assert.Throws<SoapException>(() => kernel.Create(context, NetworkType.LAYER, new int[] { 2, 0, 1 }, 1f)).Message);
             kernel.Create(context, NetworkType.LAYER, new int[] { 2, 3, 1 }, 1f);
             Assert.Contains("has no training data", Assert.Throws<SoapException>(() => kernel.TrainEpoch(context)).Message);
             Assert.Contains("has no test data", Assert.Throws<SoapException>(() => kernel.RunTestData(context)).Message);

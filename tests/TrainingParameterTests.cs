@@ -32,6 +32,8 @@ namespace fannDotNet.Tests {
             uint before = kernel.GetTotalNeurons(context);
             Assert.NotEmpty(kernel.CascadeTrainOnFile(context, "cascade.train", 5, 1, 0.001f));
             Assert.True(kernel.GetTotalNeurons(context) > before);
+            kernel.Create(context, NetworkType.SHORTCUT, new int[] { 3, 1 }, 1f);
+            Assert.Contains("cascade.train does not fit the network", Assert.Throws<System.Web.Services.Protocols.SoapException>(() => kernel.CascadeTrainOnFile(context, "cascade.train", 5, 1, 0.001f)).Message);
         }
         
         [Xunit.FactAttribute]

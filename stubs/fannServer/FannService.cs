@@ -142,8 +142,13 @@ namespace fannServer {
             }
         }
         
+        /// <summary>The file's path in the data folder; faults for a name that leads out of it.</summary>
         private string Path(string file) {
-            return System.IO.Path.Combine(this.folder, file);
+            string path = System.IO.Path.GetFullPath(System.IO.Path.Combine(this.folder, file));
+            if (!path.StartsWith(System.IO.Path.GetFullPath(this.folder).TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar, System.StringComparison.Ordinal)) {
+                throw new System.ArgumentException(file + " is not in the data folder");
+            }
+            return path;
         }
         
         private static double[] Copy(System.IntPtr values, uint count) {
@@ -175,6 +180,20 @@ namespace fannServer {
                 throw new System.ArgumentException("the " + Context.SetNames[set] + " does not fit the network");
             }
             return data;
+        }
+        
+        /// <summary>Faults unless the data file can be read and fits the context's network, which FANN's
+        /// training on a file does not check.</summary>
+        private void CheckFile(Context c, string filename) {
+            System.IntPtr data = Fann.fann_read_train_from_file(this.Path(filename));
+            if (data == System.IntPtr.Zero) {
+                throw new System.ArgumentException("cannot read " + filename);
+            }
+            bool fits = Fann.fann_num_input_train_data(data) == Fann.fann_get_num_input(c.Net) && Fann.fann_num_output_train_data(data) == Fann.fann_get_num_output(c.Net);
+            Fann.fann_destroy_train(data);
+            if (!fits) {
+                throw new System.ArgumentException(filename + " does not fit the network");
+            }
         }
         
         private static double[][] Rows(System.IntPtr data, bool output) {
@@ -272,6 +291,9 @@ namespace fannServer {
         // Networks
         
         public bool Create(Context c, NetworkType nettype, int[] layers, float connectionrate) {
+            if (System.Array.Exists(layers, size => size < 1)) {
+                throw new System.ArgumentException("a layer needs at least one neuron");
+            }
             uint[] sizes = System.Array.ConvertAll(layers, size => (uint)size);
             if (nettype == NetworkType.SHORTCUT) {
                 return c.SetNet(Fann.fann_create_shortcut_array((uint)sizes.Length, sizes), "");
@@ -433,6 +455,7 @@ namespace fannServer {
         }
         
         public double[][] TrainOnFile(Context c, string filename, uint maxepochs, uint epochsbetweenreports, float desirederror) {
+            this.CheckFile(c, filename);
             return this.Report(c, false, ann => Fann.fann_train_on_file(ann, this.Path(filename), maxepochs, epochsbetweenreports, desirederror));
         }
         
@@ -442,6 +465,7 @@ namespace fannServer {
         }
         
         public double[][] CascadeTrainOnFile(Context c, string filename, uint maxneurons, uint neuronsbetweenreports, float desirederror) {
+            this.CheckFile(c, filename);
             return this.Report(c, true, ann => Fann.fann_cascadetrain_on_file(ann, this.Path(filename), maxneurons, neuronsbetweenreports, desirederror));
         }
         
@@ -744,7 +768,9 @@ namespace fannServer {
         }
         
         private void MergeData(Context c, int set) {
-            c.SetData(set, Fann.fann_merge_train_data(c.Set(set), c.Set(1 - set)), c.DataNames[set]);
+            if (!c.SetData(set, Fann.fann_merge_train_data(c.Set(set), c.Set(1 - set)), c.DataNames[set])) {
+                throw new System.ArgumentException("the training data and the test data do not have the same inputs and outputs");
+            }
         }
         
         private void SetData(Context c, int set, double[][] input, double[][] output) {
