@@ -138,13 +138,7 @@ namespace fannServer {
         public static extern void fann_train_on_data(System.IntPtr ann, System.IntPtr data, uint max_epochs, uint epochs_between_reports, float desired_error);
         
         [System.Runtime.InteropServices.DllImportAttribute(Fann.Lib)]
-        public static extern void fann_train_on_file(System.IntPtr ann, string filename, uint max_epochs, uint epochs_between_reports, float desired_error);
-        
-        [System.Runtime.InteropServices.DllImportAttribute(Fann.Lib)]
         public static extern void fann_cascadetrain_on_data(System.IntPtr ann, System.IntPtr data, uint max_neurons, uint neurons_between_reports, float desired_error);
-        
-        [System.Runtime.InteropServices.DllImportAttribute(Fann.Lib)]
-        public static extern void fann_cascadetrain_on_file(System.IntPtr ann, string filename, uint max_neurons, uint neurons_between_reports, float desired_error);
         
         [System.Runtime.InteropServices.DllImportAttribute(Fann.Lib)]
         public static extern float fann_get_cascade_output_change_fraction(System.IntPtr ann);

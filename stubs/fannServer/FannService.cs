@@ -173,27 +173,17 @@ namespace fannServer {
             return Fit(output, Fann.fann_get_num_output(c.Net), "the output");
         }
         
+        private static bool Fits(Context c, System.IntPtr data) {
+            return Fann.fann_num_input_train_data(data) == Fann.fann_get_num_input(c.Net) && Fann.fann_num_output_train_data(data) == Fann.fann_get_num_output(c.Net);
+        }
+        
         /// <summary>The context's data set, after checking that it fits the context's network.</summary>
         private System.IntPtr Paired(Context c, int set) {
             System.IntPtr data = c.Set(set);
-            if (Fann.fann_num_input_train_data(data) != Fann.fann_get_num_input(c.Net) || Fann.fann_num_output_train_data(data) != Fann.fann_get_num_output(c.Net)) {
+            if (!Fits(c, data)) {
                 throw new System.ArgumentException("the " + Context.SetNames[set] + " does not fit the network");
             }
             return data;
-        }
-        
-        /// <summary>Faults unless the data file can be read and fits the context's network, which FANN's
-        /// training on a file does not check.</summary>
-        private void CheckFile(Context c, string filename) {
-            System.IntPtr data = Fann.fann_read_train_from_file(this.Path(filename));
-            if (data == System.IntPtr.Zero) {
-                throw new System.ArgumentException("cannot read " + filename);
-            }
-            bool fits = Fann.fann_num_input_train_data(data) == Fann.fann_get_num_input(c.Net) && Fann.fann_num_output_train_data(data) == Fann.fann_get_num_output(c.Net);
-            Fann.fann_destroy_train(data);
-            if (!fits) {
-                throw new System.ArgumentException(filename + " does not fit the network");
-            }
         }
         
         private static double[][] Rows(System.IntPtr data, bool output) {
@@ -219,6 +209,24 @@ namespace fannServer {
             run(ann);
             System.GC.KeepAlive(callback);
             return rows.ToArray();
+        }
+        
+        /// <summary>Like Report, on a data file read once for the run. It faults when the file can't be read
+        /// or does not fit the network, which FANN's training on a file does not check.</summary>
+        private double[][] ReportOnFile(Context c, bool cascade, string filename, System.Action<System.IntPtr, System.IntPtr> run) {
+            System.IntPtr data = Fann.fann_read_train_from_file(this.Path(filename));
+            if (data == System.IntPtr.Zero) {
+                throw new System.ArgumentException("cannot read " + filename);
+            }
+            try {
+                if (!Fits(c, data)) {
+                    throw new System.ArgumentException(filename + " does not fit the network");
+                }
+                return this.Report(c, cascade, ann => run(ann, data));
+            }
+            finally {
+                Fann.fann_destroy_train(data);
+            }
         }
         
         private double[][] RunRows(Context c, double[][] input) {
@@ -455,8 +463,7 @@ namespace fannServer {
         }
         
         public double[][] TrainOnFile(Context c, string filename, uint maxepochs, uint epochsbetweenreports, float desirederror) {
-            this.CheckFile(c, filename);
-            return this.Report(c, false, ann => Fann.fann_train_on_file(ann, this.Path(filename), maxepochs, epochsbetweenreports, desirederror));
+            return this.ReportOnFile(c, false, filename, (ann, data) => Fann.fann_train_on_data(ann, data, maxepochs, epochsbetweenreports, desirederror));
         }
         
         public double[][] CascadeTrainOnData(Context c, uint maxneurons, uint neuronsbetweenreports, float desirederror) {
@@ -465,8 +472,7 @@ namespace fannServer {
         }
         
         public double[][] CascadeTrainOnFile(Context c, string filename, uint maxneurons, uint neuronsbetweenreports, float desirederror) {
-            this.CheckFile(c, filename);
-            return this.Report(c, true, ann => Fann.fann_cascadetrain_on_file(ann, this.Path(filename), maxneurons, neuronsbetweenreports, desirederror));
+            return this.ReportOnFile(c, true, filename, (ann, data) => Fann.fann_cascadetrain_on_data(ann, data, maxneurons, neuronsbetweenreports, desirederror));
         }
         
         // Cascade parameters
