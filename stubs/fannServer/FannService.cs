@@ -80,7 +80,7 @@ namespace fannServer {
                 Fann.fann_destroy(this.Ann);
                 this.Ann = System.IntPtr.Zero;
             }
-            for (int set = 0; set < 2; set++) {
+            for (int set = 0; set < this.Data.Length; set++) {
                 if (this.Data[set] != System.IntPtr.Zero) {
                     Fann.fann_destroy_train(this.Data[set]);
                     this.Data[set] = System.IntPtr.Zero;
